@@ -842,9 +842,8 @@ namespace MMSCONFIG
       // mmsOperator is still set here, so blanking the boxes writes empty values into the operator
       // that was just removed from its country. The operators that remain are not touched.
       this.clearMmsInformation();
-      // TreeNodeCollection.Remove detaches the node from whatever parent holds it, so this removes
-      // a child node even though it is called on the root collection.
-      this.tvMms.Nodes.Remove(this.mmsNode);
+      // The operator node is removed from its country node.
+      this.mmsNode.Remove();
       FormModifyData.mmsOperator = null;
       this.mmsNode = null;
       this.mmsTbCountryName.Text = "";
@@ -1329,8 +1328,8 @@ namespace MMSCONFIG
       if (this.smtpNode == null || this.smtpNode.Parent == null || !FormModifyData.smtpCountry.Remove(FormModifyData.smtpOperator))
         return;
       this.clearSmtpInformation();
-      // Removes the node from its parent even though it is called on the root collection.
-      this.tvSmtp.Nodes.Remove(this.smtpNode);
+      // Removes the node from its country node.
+      this.smtpNode.Remove();
       FormModifyData.smtpOperator = null;
       this.smtpNode = null;
       this.smtpTbCountryName.Text = "";
