@@ -57,7 +57,7 @@ namespace MMSCONFIG
 
         public int CompareTo(object obj)
         {
-            return string.Compare(_CountryName, ((CounturyData<T>)obj)._CountryName, StringComparison.Ordinal);
+            return string.Compare(_CountryName, ((CounturyData<T>)obj)._CountryName, StringComparison.CurrentCulture);
         }
 
         protected abstract string NameOf(T data);

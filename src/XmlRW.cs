@@ -73,7 +73,10 @@ namespace MMSCONFIG
             for (int i = 0; i < fieldNames.Length; i++)
             {
                 XmlElement field = xmlDoc.CreateElement(fieldNames[i]);
-                field.InnerText = fields[i] ?? "";
+                if (!string.IsNullOrEmpty(fields[i]))
+                {
+                    field.InnerText = fields[i];
+                }
                 oper.AppendChild(field);
             }
             country.AppendChild(oper);
