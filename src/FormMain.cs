@@ -1793,8 +1793,9 @@ namespace MMSCONFIG
             int CountryIndex = cbMmsCountry.Items.IndexOf(cbMmsCountry.Text);
             int OperatorIndex = cbMmsOperator.Items.IndexOf(cbMmsOperator.Text);
 
-            // Nothing is shown while either combo has no matching item.
-            if (CountryIndex >= 0 && OperatorIndex >= 0)
+            // Nothing is shown while either combo has no matching item, nor for the manual "Other",
+            // which has no entry in listCountry and leaves the fields as the user typed them.
+            if (CountryIndex >= 0 && OperatorIndex >= 0 && cbMmsCountry.Text.Equals("Other") == false)
             {
                 MmscOperatorData TempData = listCountry[CountryIndex].GetOperatorData(OperatorIndex);
 
@@ -1812,7 +1813,8 @@ namespace MMSCONFIG
             int CountryIndex = cbSmtpCountry.Items.IndexOf(cbSmtpCountry.Text);
             int OperatorIndex = cbSmtpOperator.Items.IndexOf(cbSmtpOperator.Text);
 
-            if (CountryIndex >= 0 && OperatorIndex >= 0)
+            // As for MMS, the manual "Other" has no entry in listSmtpCountry and fills nothing.
+            if (CountryIndex >= 0 && OperatorIndex >= 0 && cbSmtpCountry.Text.Equals("Other") == false)
             {
                 SmtpOperatorData TempData = listSmtpCountry[CountryIndex].GetOperatorData(OperatorIndex);
 
@@ -2035,6 +2037,7 @@ namespace MMSCONFIG
             XmlReader read = XmlReader.Create(path, settings);
 
             xmlDoc.Load(read);
+            read.Close();
 
             List<XmlNode> knotList = new List<XmlNode>();
             XmlElement xmlElement = xmlDoc.DocumentElement;
@@ -2248,7 +2251,7 @@ namespace MMSCONFIG
         private void setMmsData(MmsData data)
         {
             int[] mmsData = data.GSM;
-            // An index outside a combo's items throws and ends the restore without a message.
+            // An index outside a combo's items throws, and the message box shows the error.
             // Fields after the failing one keep their earlier values.
             try
             {
@@ -2315,15 +2318,15 @@ namespace MMSCONFIG
             }
             catch (Exception e)
             {
-
+                MessageBox.Show(e.Message);
             }
         }
 
         private void setSmtpData(SmtpData data)
         {
             int[] smtpData = data.GSM;
-            // As in setMmsData, a bad index ends the restore silently, and the remaining fields
-            // keep their old values.
+            // As in setMmsData, a bad index ends the restore with a message, and the remaining
+            // fields keep their old values.
             try
             {
                 // Same order as in setMmsData: status, then mode. The mode handler rebuilds the
@@ -2405,7 +2408,7 @@ namespace MMSCONFIG
             }
             catch (Exception e)
             {
-
+                MessageBox.Show(e.Message);
             }
         }
         #region variable structure

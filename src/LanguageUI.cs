@@ -300,7 +300,7 @@ namespace MMSCONFIG
             _modeName = "Mode";
             _modeItem = new string[] { "Camera", "Video", "Camera & Video" };
             _languageName = "Language";
-            _languageItem = new string[] { "English", "Francais", "Deutsch", "Espanol", "Russia", "Finnish", "Swedish" };
+            _languageItem = new string[] { "English", "Francais", "Deutsch", "Espanol", "Russia", "Finnish", "Swedish", "Japanese", "Norwegian", "Eesti" };
             _distanceName = "Distance";
             _distanceItem = new string[] { "High", "Normal", "Low" };
             _tvModeName = "TV Mode";
@@ -320,8 +320,7 @@ namespace MMSCONFIG
         {
             string[] str = Infor.Split('$');
             int i = 0;
-            // The language list read here has ten entries. The parameterless constructor supplies
-            // seven, so the length of LanguageItem depends on which constructor ran.
+            // The language list read here has ten entries, as the parameterless constructor's has.
             if (str.Length >= 32)
             {
                 _name = str[i++];
@@ -347,7 +346,7 @@ namespace MMSCONFIG
                 _modeName = "Mode";
                 _modeItem = new string[] { "Camera", "Video", "Camera & Video" };
                 _languageName = "Language";
-                _languageItem = new string[] { "English", "Francais", "Deutsch", "Espanol", "Russia", "Finnish", "Sweish", "Japanese", "Norwegian", "Eesti" };
+                _languageItem = new string[] { "English", "Francais", "Deutsch", "Espanol", "Russia", "Finnish", "Swedish", "Japanese", "Norwegian", "Eesti" };
                 _distanceName = "Distance";
                 _distanceItem = new string[] { "High", "Normal", "Low" };
                 _tvModeName = "TV Mode";

@@ -130,6 +130,11 @@ namespace MMSCONFIG.Tests
                 }
                 Assert.Empty((string[])Ui.Call(form, "ReadLanguageFromXML", "Klingon"));
             }
+
+            // Too few groups, as a missing language.xml gives, fall back to English with all ten languages.
+            object english = Activator.CreateInstance(typeof(FormMain).Assembly.GetType("MMSCONFIG.LanguageUI"), new object[] { new string[2] });
+            object setup = Ui.Get<object>(english, "msu");
+            Assert.Equal(Languages, (string[])setup.GetType().GetProperty("LanguageItem").GetValue(setup));
         }
     }
 }

@@ -46,6 +46,9 @@ namespace MMSCONFIG.Tests
                 Assert.Equal(new[] { "Other" }, Items(Ui.Get<ComboBox>(form, "cbMmsCountry")));
                 Assert.Equal("Other", Ui.Get<ComboBox>(form, "cbMmsOperator").Text);
                 Assert.True(apn.Enabled);
+                // Manual mode keeps what the fields held, not the first country's operator.
+                Assert.Equal("wap.o2.co.uk", apn.Text);
+                Assert.Equal("8080", Ui.Get<TextBox>(form, "tbMmsPort").Text);
 
                 Ui.Choose(form, "cbMmsStatus", "OFF");
                 Assert.False(Ui.Get<GroupBox>(form, "gpMmsGprs").Enabled);
@@ -107,6 +110,8 @@ namespace MMSCONFIG.Tests
                 Assert.Equal("Other", Ui.Get<ComboBox>(form, "cbSmtpCountry").Text);
                 Assert.Equal("", Ui.Get<TextBox>(form, "tbSmtpApn").Text);
                 Assert.True(Ui.Get<TextBox>(form, "tbSmtpApn").Enabled);
+                Assert.Equal("securesmtp.t-online.de", Ui.Get<TextBox>(form, "tbSmtpServer").Text);
+                Assert.Equal("587", Ui.Get<TextBox>(form, "tbSmtpPort").Text);
 
                 Ui.Choose(form, "cbSmtpStatus", "OFF");
                 Assert.False(Ui.Get<GroupBox>(form, "gpSmtpGprsSetting").Enabled);
