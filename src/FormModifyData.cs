@@ -831,6 +831,8 @@ namespace MMSCONFIG
       this.clearMmsInformation();
       FormModifyData.mmsOperator = mmscOperatorData;
       this.mmsNode = treeNode;
+      // clearMmsInformation enabled the country box; the new operator's boxes take over from it.
+      this.SwitchStateOfMmsCountry(false);
     }
 
     private void mmsDeleteOperator_Click(object sender, EventArgs e)
@@ -930,6 +932,10 @@ namespace MMSCONFIG
                   break;
                 }
               }
+              // If no operator carries the clicked node's name, the fields keep whatever they
+              // showed before.
+              if (FormModifyData.mmsOperator == null)
+                break;
               // Filling these boxes fires their TextChanged handlers, which write the same values
               // back into mmsOperator and the node text.
               this.mmsTbOperatorName.Text = FormModifyData.mmsOperator.OperatorName;
@@ -1321,6 +1327,7 @@ namespace MMSCONFIG
       this.clearSmtpInformation();
       FormModifyData.smtpOperator = smtpOperatorData;
       this.smtpNode = treeNode;
+      this.SwitchStateOfSmtpCountry(false);
     }
 
     private void smtpDeleteOperator_Click(object sender, EventArgs e)

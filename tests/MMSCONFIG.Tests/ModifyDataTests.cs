@@ -102,6 +102,14 @@ namespace MMSCONFIG.Tests
                 Click(form, "tvSmtp", tree.Nodes[0]);
                 Click(form, "tvSmtp", sfr);
                 Assert.Equal("pro.sfr", apn.Text);
+
+                // United Kingdom renamed to Australia: its operators aren't in the first Australia,
+                // and a click on one leaves the boxes as they were.
+                TreeView mms = Ui.Get<TreeView>(form, "tvMms");
+                Click(form, "tvMms", mms.Nodes[3]);
+                Ui.Get<TextBox>(form, "mmsTbCountryName").Text = "Australia";
+                Click(form, "tvMms", mms.Nodes[3].Nodes[0]);
+                Assert.Equal("", Ui.Get<TextBox>(form, "mmsTbOperatorName").Text);
             }
         }
 
@@ -122,6 +130,19 @@ namespace MMSCONFIG.Tests
                 Click(form, "tvMms", added, MouseButtons.Right);
                 Menu(form, "mmsAddOperator");
                 Assert.Equal(new[] { "New Operator" }, Texts(added.Nodes));
+                // The new operator is the selection: its boxes are open, the country box is not,
+                // and another Add Operator nests nothing under it.
+                Assert.False(Ui.Get<TextBox>(form, "mmsTbCountryName").Enabled);
+                Assert.True(Ui.Get<TextBox>(form, "mmsTbOperatorName").Enabled);
+                Menu(form, "mmsAddOperator");
+                Assert.Empty(added.Nodes[0].Nodes);
+
+                TreeNode france = Ui.Get<TreeView>(form, "tvSmtp").Nodes[1];
+                Click(form, "tvSmtp", france, MouseButtons.Right);
+                Menu(form, "smtpAddOperator");
+                Assert.False(Ui.Get<TextBox>(form, "smtpTbCountryName").Enabled);
+                Menu(form, "smtpAddOperator");
+                Assert.Empty(france.Nodes[france.Nodes.Count - 1].Nodes);
 
                 Click(form, "tvMms", added.Nodes[0], MouseButtons.Right);
                 Menu(form, "mmsDeleteOperator");
