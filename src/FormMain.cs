@@ -901,10 +901,10 @@ namespace MMSCONFIG
             int[] dataBuffer = new int[len];
             int i = menu.Length;
 
-            global::System.Array.Copy(menu, 0, dataBuffer, 0, menu.Length);
-            global::System.Array.Copy(mms, 0, dataBuffer, i, mms.Length);
+            Array.Copy(menu, 0, dataBuffer, 0, menu.Length);
+            Array.Copy(mms, 0, dataBuffer, i, mms.Length);
             i += mms.Length;
-            global::System.Array.Copy(smtp, 0, dataBuffer, i, smtp.Length);
+            Array.Copy(smtp, 0, dataBuffer, i, smtp.Length);
 
             // "Parameter.dat" is only the name suggested in the save dialog.
             SaveToFile("Parameter.dat", dataBuffer);
@@ -1050,7 +1050,7 @@ namespace MMSCONFIG
             // smtp data
             int[] smtptemp = new int[768];
             // The SMTP block starts at 80 + 960 = 1040 and runs to the last byte, 1807.
-            global::System.Array.Copy(odata, 1040, smtptemp, 0, 768);
+            Array.Copy(odata, 1040, smtptemp, 0, 768);
             SmtpData smtpdata = new SmtpData();
             bool ret2 = smtpdata.SetData(smtptemp);
             if (ret2)
@@ -1109,7 +1109,7 @@ namespace MMSCONFIG
                     byte[] buf = new byte[TempData.Length];
                     // Every int is narrowed to one byte through IntToByte, so each value must lie
                     // in 0 to 255 to survive a save and reload.
-                    buf = global::System.Array.ConvertAll(TempData, IntToByte);
+                    buf = Array.ConvertAll(TempData, IntToByte);
                     text1.Write(buf, 0, buf.Length);
                     text1.Flush();
                     text1.Close();
@@ -1140,8 +1140,8 @@ namespace MMSCONFIG
 
             // tbID takes at most 8 characters, and tbID_KeyPress admits only ASCII letters, digits
             // and a few symbols. Typed IDs therefore give up to 8 single-byte values here.
-            TempData.CameraID = global::System.Array.ConvertAll(Encoding.Default.GetBytes(tbID.Text),
-                                                                s => (int)s);
+            TempData.CameraID = Array.ConvertAll(Encoding.Default.GetBytes(tbID.Text),
+                                                 s => (int)s);
 
 
             TempData.VideoResolution = cbVideoResolution.Items.IndexOf(cbVideoResolution.Text);
@@ -1289,35 +1289,35 @@ namespace MMSCONFIG
             // Each text field gets its own 64-int slot, and unused positions stay zero. The
             // designer limits these boxes to 64 characters.
             buff = Encoding.Default.GetBytes(tbMmsApn.Text);
-            global::System.Array.Copy(buff, apn, buff.Length);
+            Array.Copy(buff, apn, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsAccount.Text);
-            global::System.Array.Copy(buff, account, buff.Length);
+            Array.Copy(buff, account, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsPassword.Text);
-            global::System.Array.Copy(buff, password, buff.Length);
+            Array.Copy(buff, password, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsMmsc.Text);
-            global::System.Array.Copy(buff, mmsc, buff.Length);
+            Array.Copy(buff, mmsc, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsIp.Text);
-            global::System.Array.Copy(buff, ip, buff.Length);
+            Array.Copy(buff, ip, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsPort.Text);
-            global::System.Array.Copy(buff, port, buff.Length);
+            Array.Copy(buff, port, buff.Length);
             
             buff = Encoding.Default.GetBytes(tbMmsPhone1.Text);
-            global::System.Array.Copy(buff, phone1, buff.Length);
+            Array.Copy(buff, phone1, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsPhone2.Text);
-            global::System.Array.Copy(buff, phone2, buff.Length);
+            Array.Copy(buff, phone2, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsPhone3.Text);
-            global::System.Array.Copy(buff, phone3, buff.Length);
+            Array.Copy(buff, phone3, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsPhone4.Text);
-            global::System.Array.Copy(buff, phone4, buff.Length);
+            Array.Copy(buff, phone4, buff.Length);
             
             buff = Encoding.Default.GetBytes(tbMmsEmail1.Text);
-            global::System.Array.Copy(buff, email1, buff.Length);
+            Array.Copy(buff, email1, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsEmail2.Text);
-            global::System.Array.Copy(buff, email2, buff.Length);
+            Array.Copy(buff, email2, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsEmail3.Text);
-            global::System.Array.Copy(buff, email3, buff.Length);
+            Array.Copy(buff, email3, buff.Length);
             buff = Encoding.Default.GetBytes(tbMmsEmail4.Text);
-            global::System.Array.Copy(buff, email4, buff.Length);
+            Array.Copy(buff, email4, buff.Length);
 
             MmsData TempData = new MmsData();
             TempData.GSM = gsm;
@@ -1393,17 +1393,17 @@ namespace MMSCONFIG
             }
 
             buff = Encoding.Default.GetBytes(tbSmtpApn.Text);
-            global::System.Array.Copy(buff, apn, buff.Length);
+            Array.Copy(buff, apn, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpAccount.Text);
-            global::System.Array.Copy(buff, account, buff.Length);
+            Array.Copy(buff, account, buff.Length);
             
             buff = Encoding.Default.GetBytes(tbSmtpAccountPassword.Text);
-            global::System.Array.Copy(buff, password, buff.Length);
+            Array.Copy(buff, password, buff.Length);
             
             buff = Encoding.Default.GetBytes(tbSmtpServer.Text);
-            global::System.Array.Copy(buff, server, buff.Length);
+            Array.Copy(buff, server, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpPort.Text);
-            global::System.Array.Copy(buff, port, buff.Length);
+            Array.Copy(buff, port, buff.Length);
             // The port slot also carries two flags at fixed positions. Index 30 holds the
             // cbSmtpType index, and index 31 holds the encryption choice (0 none, 1 SSL, 2
             // STARTTLS). The port box allows at most 6 characters, so the port text never reaches
@@ -1423,17 +1423,17 @@ namespace MMSCONFIG
             }
 
             buff = Encoding.Default.GetBytes(tbSmtpEmail.Text);
-            global::System.Array.Copy(buff, sendemail, buff.Length);
+            Array.Copy(buff, sendemail, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpEmailPassword.Text);
-            global::System.Array.Copy(buff, sendemailpassword, buff.Length);
+            Array.Copy(buff, sendemailpassword, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpEmail1.Text);
-            global::System.Array.Copy(buff, email1, buff.Length);
+            Array.Copy(buff, email1, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpEmail2.Text);
-            global::System.Array.Copy(buff, email2, buff.Length);
+            Array.Copy(buff, email2, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpEmail3.Text);
-            global::System.Array.Copy(buff, email3, buff.Length);
+            Array.Copy(buff, email3, buff.Length);
             buff = Encoding.Default.GetBytes(tbSmtpEmail4.Text);
-            global::System.Array.Copy(buff, email4, buff.Length);
+            Array.Copy(buff, email4, buff.Length);
 
 
             SmtpData TempData = new SmtpData();
@@ -2180,8 +2180,8 @@ namespace MMSCONFIG
                 cbMulti.Text = cbMulti.Items[cams.Multi].ToString();
                 cbISO.Text = cbISO.Items[cams.ISO].ToString();
 
-                byte[] cameraIDB = global::System.Array.ConvertAll(cams.CameraID,
-                                                                          s => (byte)s);
+                byte[] cameraIDB = Array.ConvertAll(cams.CameraID,
+                                                    s => (byte)s);
                 tbID.Text = Encoding.ASCII.GetString(cameraIDB);
                 // An ID that decodes to an empty string falls back to the default "0000".
                 if (tbID.Text.Length <= 0)
@@ -2272,8 +2272,8 @@ namespace MMSCONFIG
 
                 int[] countryByte = new int[16];
                 int[] operatorByte = new int[16];
-                global::System.Array.Copy(mmsData, 3, countryByte, 0, 16);
-                global::System.Array.Copy(mmsData, 19, operatorByte, 0, 16);
+                Array.Copy(mmsData, 3, countryByte, 0, 16);
+                Array.Copy(mmsData, 19, operatorByte, 0, 16);
                 string countryStr = (Encoding.Default.GetString(MyselfClass.IntToByte(countryByte))).TrimEnd('\0');
                 string operatorStr = Encoding.Default.GetString(MyselfClass.IntToByte(operatorByte)).TrimEnd('\0');
 
@@ -2341,8 +2341,8 @@ namespace MMSCONFIG
 
                 int[] countryByte = new int[16];
                 int[] operatorByte = new int[16];
-                global::System.Array.Copy(smtpData, 3, countryByte, 0, 16);
-                global::System.Array.Copy(smtpData, 19, operatorByte, 0, 16);
+                Array.Copy(smtpData, 3, countryByte, 0, 16);
+                Array.Copy(smtpData, 19, operatorByte, 0, 16);
                 string countryStr = (Encoding.Default.GetString(MyselfClass.IntToByte(countryByte))).TrimEnd('\0');
                 string operatorStr = Encoding.Default.GetString(MyselfClass.IntToByte(operatorByte)).TrimEnd('\0');
 
