@@ -23,7 +23,7 @@ namespace MMSCONFIG
 		/// <summary>
 		/// Opened in FormMain_Load; cbLanguage_SelectionChangeCommitted writes through it.
 		/// </summary>
-		private static CzsIni.IniFiles ini = null;
+		private static IniFiles ini = null;
 
         private const int TIMER_STATUS_OFF = 0;
         private const int PASSWORD_OFF = 0;
@@ -513,14 +513,12 @@ namespace MMSCONFIG
                 cbMmsOperator.Items.Add("Other");
                 cbMmsOperator.Text = cbMmsOperator.Items[0].ToString();
 
-                bool IfSetEnable = true;
-
-                tbMmsApn.Enabled = IfSetEnable;
-                tbMmsAccount.Enabled = IfSetEnable;
-                tbMmsPassword.Enabled = IfSetEnable;
-                tbMmsMmsc.Enabled = IfSetEnable;
-                tbMmsIp.Enabled = IfSetEnable;
-                tbMmsPort.Enabled = IfSetEnable;
+                tbMmsApn.Enabled = true;
+                tbMmsAccount.Enabled = true;
+                tbMmsPassword.Enabled = true;
+                tbMmsMmsc.Enabled = true;
+                tbMmsIp.Enabled = true;
+                tbMmsPort.Enabled = true;
             }
             else
             {
@@ -706,15 +704,13 @@ namespace MMSCONFIG
                 cbSmtpOperator.Items.Add("Other");
                 cbSmtpOperator.Text = cbSmtpOperator.Items[0].ToString();
 
-                bool IfSetEnable = true;
-
-                tbSmtpApn.Enabled = IfSetEnable;
-                tbSmtpAccount.Enabled = IfSetEnable;
-                tbSmtpAccountPassword.Enabled = IfSetEnable;
-                tbSmtpServer.Enabled = IfSetEnable;
-                tbSmtpPort.Enabled = IfSetEnable;
-                tbSmtpEmail.Enabled = IfSetEnable;
-                tbSmtpEmailPassword.Enabled = IfSetEnable;
+                tbSmtpApn.Enabled = true;
+                tbSmtpAccount.Enabled = true;
+                tbSmtpAccountPassword.Enabled = true;
+                tbSmtpServer.Enabled = true;
+                tbSmtpPort.Enabled = true;
+                tbSmtpEmail.Enabled = true;
+                tbSmtpEmailPassword.Enabled = true;
 
                 tbSmtpApn.Clear();
                 tbSmtpAccount.Clear();
@@ -724,10 +720,9 @@ namespace MMSCONFIG
             {
                 // Auto mode locks only the GPRS fields. Server, port and sender stay as the type
                 // selection left them.
-                bool IfSetDisable = false;
-                tbSmtpApn.Enabled = IfSetDisable;
-                tbSmtpAccount.Enabled = IfSetDisable;
-                tbSmtpAccountPassword.Enabled = IfSetDisable;
+                tbSmtpApn.Enabled = false;
+                tbSmtpAccount.Enabled = false;
+                tbSmtpAccountPassword.Enabled = false;
 
                 cbSmtpCountry.Enabled = true;
                 cbSmtpOperator.Enabled = true;
@@ -827,9 +822,7 @@ namespace MMSCONFIG
         #region Public Actions
         private void tvMain_KeyUp(object sender, KeyEventArgs e)
         {
-            TreeNode theSelectedNode = tvMain.SelectedNode;
-            string str = theSelectedNode.Text;
-            DisplayGroupType(str);
+            DisplayGroupType(tvMain.SelectedNode.Text);
         }
 
         private void FormMain_Resize(object sender, EventArgs e)
@@ -1106,10 +1099,9 @@ namespace MMSCONFIG
                 try
                 {
                     FileStream text1 = new FileStream(dlg.FileName, FileMode.Create);
-                    byte[] buf = new byte[TempData.Length];
                     // Every int is narrowed to one byte through IntToByte, so each value must lie
                     // in 0 to 255 to survive a save and reload.
-                    buf = Array.ConvertAll(TempData, IntToByte);
+                    byte[] buf = Array.ConvertAll(TempData, IntToByte);
                     text1.Write(buf, 0, buf.Length);
                     text1.Flush();
                     text1.Close();
@@ -1221,9 +1213,7 @@ namespace MMSCONFIG
             }
             TempData.PasswordInfor = password;
 
-            int[] tempData = TempData.GetData();
-
-            return tempData;
+            return TempData.GetData();
            
         }
 
@@ -1336,9 +1326,7 @@ namespace MMSCONFIG
             TempData.Email3 = email3;
             TempData.Email4 = email4;
 
-            int[] mmsData = TempData.GetData();
-
-            return mmsData;
+            return TempData.GetData();
         }
 
         /// <summary>
@@ -1450,9 +1438,7 @@ namespace MMSCONFIG
             TempData.SmtpEmail3 = email3;
             TempData.SmtpEmail4 = email4;
 
-            int[] smtpData = TempData.GetData();
-
-            return smtpData;
+            return TempData.GetData();
         }
         
         /// <summary>
@@ -1512,7 +1498,7 @@ namespace MMSCONFIG
                         XmlElement Contury = (XmlElement)Country;
                         if (Contury.Name == "Country")
                         {
-                            string name = Contury.Attributes[0].Value.ToString();
+                            string name = Contury.Attributes[0].Value;
                             MmscCounturyData ctData = new MmscCounturyData(name);
 
                             if (Contury.HasChildNodes)
@@ -1587,7 +1573,7 @@ namespace MMSCONFIG
                         XmlElement Contury = (XmlElement)Country;
                         if (Contury.Name == "Country")
                         {
-                            string name = Contury.Attributes[0].Value.ToString();
+                            string name = Contury.Attributes[0].Value;
                             SmtpCounturyData ctData = new SmtpCounturyData(name);
                             {
                                 if (Contury.HasChildNodes)
@@ -1680,10 +1666,10 @@ namespace MMSCONFIG
             // SMTPOp.dat. Any other value does nothing.
             if (FileType == 1) // MMS
             {
-                byte[] buff = new byte[256];
+                byte[] buff;
 
                 string filename = path + "\\MMSOp.dat";
-                MmscOperatorData opData = new MmscOperatorData();
+                MmscOperatorData opData;
                 string ctName = "";
 
                 // With an empty list no file is created, so an earlier MMSOp.dat is left as it
@@ -1724,10 +1710,10 @@ namespace MMSCONFIG
             }
             else if (FileType == 2) // Smtp
             {
-                byte[] buff = new byte[256 - 80];
+                byte[] buff;
 
                 string filename = path + "\\SMTPOp.dat";
-                SmtpOperatorData opData = new SmtpOperatorData();
+                SmtpOperatorData opData;
                 string ctName = "";
 
                 if (listSmtpCountry.Count > 0)
@@ -1837,7 +1823,7 @@ namespace MMSCONFIG
             string LanName = "English";
             if (CountryIndex < s.Length)
             {
-                LanName = s[CountryIndex].ToString();
+                LanName = s[CountryIndex];
             }
 
             string[] strData = ReadLanguageFromXML(LanName);
@@ -1981,9 +1967,9 @@ namespace MMSCONFIG
                 // Tab captions are centred by padding both sides with spaces toward 36 characters:
                 // "MMS" gets (36 - 3) / 2 = 16 spaces on each side. Captions must stay within 36
                 // characters to keep the Substring length non-negative.
-                menuLen = (position - btnUI.Menu.ToString().Length) / 2;
-                mmsLen = (position - btnUI.Mms.ToString().Length) / 2;
-                smtpLen = (position - btnUI.Smtp.ToString().Length) / 2;
+                menuLen = (position - btnUI.Menu.Length) / 2;
+                mmsLen = (position - btnUI.Mms.Length) / 2;
+                smtpLen = (position - btnUI.Smtp.Length) / 2;
                 string space = "                                                                ";
                 tabPageCamera.Text = space.Substring(0, menuLen) + btnUI.Menu + space.Substring(0, menuLen);
                 tabPageMms.Text = space.Substring(0, mmsLen) + btnUI.Mms + space.Substring(0, mmsLen);
@@ -2115,7 +2101,6 @@ namespace MMSCONFIG
                 gbSSL.Enabled = false;
                 tbSmtpServer.Enabled = false;
                 tbSmtpPort.Enabled = false;
-                string str = cbSmtpType.Text;
                 if (listEmailServer.Count > 0 && SmtpIndex < listEmailServer.Count + 1)
                 {
                     // Type index n maps to listEmailServer[n - 1] because of the leading "Other".
@@ -2126,7 +2111,7 @@ namespace MMSCONFIG
 
                     // Kind is compared case-insensitively. Any value other than SSL or STARTTLS
                     // means no encryption.
-                    string kind = serverData.Kind.ToString().ToUpper();
+                    string kind = serverData.Kind.ToUpper();
 
                     if (kind.Equals("SSL"))
                     {
@@ -2151,7 +2136,7 @@ namespace MMSCONFIG
                     tbSmtpServer.Enabled = false;
                     tbSmtpPort.Enabled = false;
 
-                    if (cbSmtpType.Text.ToString().ToUpper().Equals("GMAIL"))
+                    if (cbSmtpType.Text.ToUpper().Equals("GMAIL"))
                     {
                         rdBttype2.Checked = true;
                         tbSmtpServer.Text = "smtp.gmail.com";
@@ -2169,18 +2154,17 @@ namespace MMSCONFIG
 
         private void setMenuData(CameraData data)
         {
-            CameraData cams = data;
             // Every combo is selected by its stored index. An index outside the item list throws,
             // and the message box shows the error. Fields after the failing one are not restored.
             try
             {
-                cbMode.Text = cbMode.Items[cams.Mode].ToString();
-                cbCameraResolution.Text = cbCameraResolution.Items[cams.CameraResolution].ToString();
-                cbDelay.Text = cbDelay.Items[cams.Interval].ToString();
-                cbMulti.Text = cbMulti.Items[cams.Multi].ToString();
-                cbISO.Text = cbISO.Items[cams.ISO].ToString();
+                cbMode.Text = cbMode.Items[data.Mode].ToString();
+                cbCameraResolution.Text = cbCameraResolution.Items[data.CameraResolution].ToString();
+                cbDelay.Text = cbDelay.Items[data.Interval].ToString();
+                cbMulti.Text = cbMulti.Items[data.Multi].ToString();
+                cbISO.Text = cbISO.Items[data.ISO].ToString();
 
-                byte[] cameraIDB = Array.ConvertAll(cams.CameraID,
+                byte[] cameraIDB = Array.ConvertAll(data.CameraID,
                                                     s => (byte)s);
                 tbID.Text = Encoding.ASCII.GetString(cameraIDB);
                 // An ID that decodes to an empty string falls back to the default "0000".
@@ -2190,15 +2174,15 @@ namespace MMSCONFIG
                 }
 
 
-                cbVideoResolution.Text = cbVideoResolution.Items[cams.VideoResolution].ToString();
-                cbVideoLength.Text = cbVideoLength.Items[cams.VideoLength].ToString();
-                cbVoice.Text = cbVoice.Items[cams.Voice].ToString();
-                cbDateFormat.Text = cbDateFormat.Items[cams.DateFormat].ToString();
-                cbDistance.Text = cbDistance.Items[cams.Distance].ToString();
-                cbLanguage.Text = cbLanguage.Items[cams.Language].ToString();
+                cbVideoResolution.Text = cbVideoResolution.Items[data.VideoResolution].ToString();
+                cbVideoLength.Text = cbVideoLength.Items[data.VideoLength].ToString();
+                cbVoice.Text = cbVoice.Items[data.Voice].ToString();
+                cbDateFormat.Text = cbDateFormat.Items[data.DateFormat].ToString();
+                cbDistance.Text = cbDistance.Items[data.Distance].ToString();
+                cbLanguage.Text = cbLanguage.Items[data.Language].ToString();
 
                 // The Flow----->timer
-                int[] timerA = cams.Timer1;
+                int[] timerA = data.Timer1;
                 cbTimerStatus1.Text = cbTimerStatus1.Items[timerA[0]].ToString();
                 // "#00" pads each part to two digits, so 7, 5 and 0 give "07:05:00", the form the
                 // HH:mm:ss pickers show.
@@ -2207,31 +2191,31 @@ namespace MMSCONFIG
                 dtClose1.Text = timerA[4].ToString("#00") + ":" + timerA[5].ToString("#00")
                         + ":" + timerA[6].ToString("#00");
 
-                int[] timerB = cams.Timer2;
+                int[] timerB = data.Timer2;
                 cbTimerStatus2.Text = cbTimerStatus2.Items[timerB[0]].ToString();
                 dtOpen2.Text = timerB[1].ToString("#00") + ":" + timerB[2].ToString("#00")
                         + ":" + timerB[3].ToString("#00");
                 dtClose2.Text = timerB[4].ToString("#00") + ":" + timerB[5].ToString("#00")
                         + ":" + timerB[6].ToString("#00");
 
-                int[] timerC = cams.Timer3;
+                int[] timerC = data.Timer3;
                 cbTimerStatus3.Text = cbTimerStatus3.Items[timerC[0]].ToString();
                 dtOpen3.Text = timerC[1].ToString("#00") + ":" + timerC[2].ToString("#00")
                         + ":" + timerC[3].ToString("#00");
                 dtClose3.Text = timerC[4].ToString("#00") + ":" + timerC[5].ToString("#00")
                         + ":" + timerC[6].ToString("#00");
 
-                int[] tlapse = cams.TimerLapse;
+                int[] tlapse = data.TimerLapse;
                 cbTimerLapseStatus.Text = cbTimerLapseStatus.Items[tlapse[0]].ToString();
                 dtTimerLapse.Text = tlapse[1].ToString("#00") + ":" + tlapse[2].ToString("#00")
                         + ":" + tlapse[3].ToString("#00");
 
-                cbTvMode.Text = cbTvMode.Items[cams.TVMode].ToString();
-                cbPassword.Text = cbPassword.Items[cams.PasswordSwitch].ToString();
+                cbTvMode.Text = cbTvMode.Items[data.TVMode].ToString();
+                cbPassword.Text = cbPassword.Items[data.PasswordSwitch].ToString();
 
                 // Password
                 byte[] passwords = new byte[4];
-                int[] password1 = cams.PasswordInfor;
+                int[] password1 = data.PasswordInfor;
                 // Only the first four stored values are used, matching the four digits of the
                 // password mask.
                 for (int i = 0; i < 4; i++)
@@ -2261,7 +2245,7 @@ namespace MMSCONFIG
                 // filled earlier would be lost.
                 cbMmsStatus.Text = cbMmsStatus.Items[mmsData[1]].ToString();
                 cbMmsMode.Text = cbMmsMode.Items[mmsData[0]].ToString();
-                nudMmsPictureNum.Value = (decimal)mmsData[2];
+                nudMmsPictureNum.Value = mmsData[2];
 
                 tbMmsApn.Text = Encoding.Default.GetString(MyselfClass.IntToByte(data.APN));
                 tbMmsAccount.Text = Encoding.Default.GetString(MyselfClass.IntToByte(data.Account));
@@ -2274,7 +2258,7 @@ namespace MMSCONFIG
                 int[] operatorByte = new int[16];
                 Array.Copy(mmsData, 3, countryByte, 0, 16);
                 Array.Copy(mmsData, 19, operatorByte, 0, 16);
-                string countryStr = (Encoding.Default.GetString(MyselfClass.IntToByte(countryByte))).TrimEnd('\0');
+                string countryStr = Encoding.Default.GetString(MyselfClass.IntToByte(countryByte)).TrimEnd('\0');
                 string operatorStr = Encoding.Default.GetString(MyselfClass.IntToByte(operatorByte)).TrimEnd('\0');
 
                 // The country is looked up in the combo that the mode change just rebuilt. In
@@ -2333,7 +2317,7 @@ namespace MMSCONFIG
                 // country list and, in manual mode, clears the GPRS fields that are filled next.
                 cbSmtpStatus.Text = cbSmtpStatus.Items[smtpData[1]].ToString();
                 cbSmtpMode.Text = cbSmtpMode.Items[smtpData[0]].ToString();
-                nudSmtpPictureNum.Value = (decimal)smtpData[2];
+                nudSmtpPictureNum.Value = smtpData[2];
 
                 tbSmtpApn.Text = Encoding.Default.GetString(MyselfClass.IntToByte(data.GprsAPN));
                 tbSmtpAccount.Text = Encoding.Default.GetString(MyselfClass.IntToByte(data.GprsAccount));
@@ -2343,7 +2327,7 @@ namespace MMSCONFIG
                 int[] operatorByte = new int[16];
                 Array.Copy(smtpData, 3, countryByte, 0, 16);
                 Array.Copy(smtpData, 19, operatorByte, 0, 16);
-                string countryStr = (Encoding.Default.GetString(MyselfClass.IntToByte(countryByte))).TrimEnd('\0');
+                string countryStr = Encoding.Default.GetString(MyselfClass.IntToByte(countryByte)).TrimEnd('\0');
                 string operatorStr = Encoding.Default.GetString(MyselfClass.IntToByte(operatorByte)).TrimEnd('\0');
 
                 int ci = cbSmtpCountry.Items.IndexOf(countryStr);
