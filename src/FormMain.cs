@@ -1016,10 +1016,10 @@ namespace MMSCONFIG
             }
 
             // camera menu data
-            int[] camera = new int[80];
+            int[] camera = new int[CameraData.DATA_LENGTH];
             // Array.Copy widens each byte to an int, so the camera block arrives as values 0 to
             // 255.
-            Array.Copy(odata, 0, camera, 0, 80);
+            Array.Copy(odata, 0, camera, 0, CameraData.DATA_LENGTH);
             CameraData menudata = new CameraData();
             // Each block is checked by its own SetData and applied on its own. A rejected block
             // leaves its tab as it was, and the other blocks still load.
@@ -1032,7 +1032,7 @@ namespace MMSCONFIG
             // mms data
             int[] mmstemp = new int[960];
             // The MMS block starts right after the camera block, at byte 80.
-            Array.Copy(odata, 80, mmstemp, 0, 960);
+            Array.Copy(odata, CameraData.DATA_LENGTH, mmstemp, 0, 960);
             MmsData mmsdata = new MmsData();
             bool ret1 = mmsdata.SetData(mmstemp);
             if (ret1)
@@ -1225,21 +1225,21 @@ namespace MMSCONFIG
         {
             byte[] buff;
 
-            int[] gsm = new int[64];
-            int[] apn = new int[64];
-            int[] account = new int[64];
-            int[] mmsc = new int[64];
-            int[] password = new int[64];
-            int[] ip = new int[64];
-            int[] port = new int[64];
-            int[] phone1 = new int[64];
-            int[] phone2 = new int[64];
-            int[] phone3 = new int[64];
-            int[] phone4 = new int[64];
-            int[] email1 = new int[64];
-            int[] email2 = new int[64];
-            int[] email3 = new int[64];
-            int[] email4 = new int[64];
+            int[] gsm = new int[BlockData.FIELD_LENGTH];
+            int[] apn = new int[BlockData.FIELD_LENGTH];
+            int[] account = new int[BlockData.FIELD_LENGTH];
+            int[] mmsc = new int[BlockData.FIELD_LENGTH];
+            int[] password = new int[BlockData.FIELD_LENGTH];
+            int[] ip = new int[BlockData.FIELD_LENGTH];
+            int[] port = new int[BlockData.FIELD_LENGTH];
+            int[] phone1 = new int[BlockData.FIELD_LENGTH];
+            int[] phone2 = new int[BlockData.FIELD_LENGTH];
+            int[] phone3 = new int[BlockData.FIELD_LENGTH];
+            int[] phone4 = new int[BlockData.FIELD_LENGTH];
+            int[] email1 = new int[BlockData.FIELD_LENGTH];
+            int[] email2 = new int[BlockData.FIELD_LENGTH];
+            int[] email3 = new int[BlockData.FIELD_LENGTH];
+            int[] email4 = new int[BlockData.FIELD_LENGTH];
 
             // Layout of the gsm block: [0] mode index, [1] on/off index, [2] pictures per day (0
             // to 99 by the designer limits), [3..18] country name, [19..34] operator name. The
@@ -1336,18 +1336,18 @@ namespace MMSCONFIG
         {
             byte[] buff;
 
-            int[] gsm = new int[64];
-            int[] apn = new int[64];
-            int[] account = new int[64];
-            int[] password = new int[64];
-            int[] server = new int[64];
-            int[] port = new int[64];
-            int[] sendemail = new int[64];
-            int[] sendemailpassword = new int[64];
-            int[] email1 = new int[64];
-            int[] email2 = new int[64];
-            int[] email3 = new int[64];
-            int[] email4 = new int[64];
+            int[] gsm = new int[BlockData.FIELD_LENGTH];
+            int[] apn = new int[BlockData.FIELD_LENGTH];
+            int[] account = new int[BlockData.FIELD_LENGTH];
+            int[] password = new int[BlockData.FIELD_LENGTH];
+            int[] server = new int[BlockData.FIELD_LENGTH];
+            int[] port = new int[BlockData.FIELD_LENGTH];
+            int[] sendemail = new int[BlockData.FIELD_LENGTH];
+            int[] sendemailpassword = new int[BlockData.FIELD_LENGTH];
+            int[] email1 = new int[BlockData.FIELD_LENGTH];
+            int[] email2 = new int[BlockData.FIELD_LENGTH];
+            int[] email3 = new int[BlockData.FIELD_LENGTH];
+            int[] email4 = new int[BlockData.FIELD_LENGTH];
 
             // Same gsm layout as the MMS block: mode, on/off and picture count, then country at 3
             // and operator at 19, 16 bytes each.
