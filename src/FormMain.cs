@@ -92,7 +92,7 @@ namespace MMSCONFIG
             gpBHt300.Height = 600;
 
             // Called after cbDateFormat is set, so the clock shows the chosen format at once.
-            DispayDateTime();
+            DisplayDateTime();
         }
 
         private void InitializeMMS()
@@ -158,9 +158,9 @@ namespace MMSCONFIG
             if (listCountry.Count > 0)
             {
                 cbMmsCountry.Items.Clear();
-                foreach (MmscCounturyData couturyData in listCountry)
+                foreach (MmscCounturyData countryData in listCountry)
                 {
-                    cbMmsCountry.Items.Add(couturyData.CountryName);
+                    cbMmsCountry.Items.Add(countryData.CountryName);
                 }
 
                 cbMmsCountry.Text = cbMmsCountry.Items[0].ToString();
@@ -181,9 +181,9 @@ namespace MMSCONFIG
             if (listSmtpCountry.Count > 0)
             {
                 cbSmtpCountry.Items.Clear();
-                foreach (SmtpCounturyData couturyData in listSmtpCountry)
+                foreach (SmtpCounturyData countryData in listSmtpCountry)
                 {
-                    cbSmtpCountry.Items.Add(couturyData.CountryName);
+                    cbSmtpCountry.Items.Add(countryData.CountryName);
                 }
 
                 cbSmtpCountry.Text = cbSmtpCountry.Items[0].ToString();
@@ -400,7 +400,7 @@ namespace MMSCONFIG
 
         private void timerDisplayDateTime_Tick(object sender, EventArgs e)
         {
-            DispayDateTime();
+            DisplayDateTime();
         }
 
 
@@ -526,9 +526,9 @@ namespace MMSCONFIG
                 if (listCountry.Count > 0)
                 {
                     cbMmsCountry.Items.Clear();
-                    foreach (MmscCounturyData couturyData in listCountry)
+                    foreach (MmscCounturyData countryData in listCountry)
                     {
-                        cbMmsCountry.Items.Add(couturyData.CountryName);
+                        cbMmsCountry.Items.Add(countryData.CountryName);
                     }
                     
                     cbMmsCountry.Text = cbMmsCountry.Items[0].ToString();
@@ -581,12 +581,12 @@ namespace MMSCONFIG
         private void timerCheckPhoneEmail_Tick(object sender, EventArgs e)
         {
             // Runs on every tick of timerCheckPhoneEmail, which keeps the default 100 ms interval.
-            int StringLenthCount = 5;
+            int StringLengthCount = 5;
 
             // Each recipient field unlocks only when the field above holds at least 5 characters;
             // otherwise it is disabled and emptied. The checks run top-down, so emptying Phone2
             // also empties Phone3 and Phone4 in the same tick.
-            if (tbMmsPhone1.Text.Length >= StringLenthCount)
+            if (tbMmsPhone1.Text.Length >= StringLengthCount)
             {
                 tbMmsPhone2.Enabled = true;
                 label23.Enabled = true;
@@ -598,7 +598,7 @@ namespace MMSCONFIG
                 label23.Enabled = false;
             }
 
-            if (tbMmsPhone2.Text.Length >= StringLenthCount)
+            if (tbMmsPhone2.Text.Length >= StringLengthCount)
             {
                 tbMmsPhone3.Enabled = true;
                 label24.Enabled = true;
@@ -610,7 +610,7 @@ namespace MMSCONFIG
                 label24.Enabled = false;
             }
 
-            if (tbMmsPhone3.Text.Length >= StringLenthCount)
+            if (tbMmsPhone3.Text.Length >= StringLengthCount)
             {
                 tbMmsPhone4.Enabled = true;
                 label20.Enabled = true;
@@ -622,7 +622,7 @@ namespace MMSCONFIG
                 label20.Enabled = false;
             }
 
-            if (tbMmsEmail1.Text.Length >= StringLenthCount)
+            if (tbMmsEmail1.Text.Length >= StringLengthCount)
             {
                 tbMmsEmail2.Enabled = true;
                 label27.Enabled = true;
@@ -634,7 +634,7 @@ namespace MMSCONFIG
                 label27.Enabled = false;
             }
 
-            if (tbMmsEmail2.Text.Length >= StringLenthCount)
+            if (tbMmsEmail2.Text.Length >= StringLengthCount)
             {
                 tbMmsEmail3.Enabled = true;
                 label31.Enabled = true;
@@ -646,7 +646,7 @@ namespace MMSCONFIG
                 label31.Enabled = false;
             }
 
-            if (tbMmsEmail3.Text.Length >= StringLenthCount)
+            if (tbMmsEmail3.Text.Length >= StringLengthCount)
             {
                 tbMmsEmail4.Enabled = true;
                 label25.Enabled = true;
@@ -659,7 +659,7 @@ namespace MMSCONFIG
             }
 
             // SMTP Email4 is not part of this chain and stays disabled, as InitializeSMTP left it.
-            if (tbSmtpEmail1.Text.Length >= StringLenthCount)
+            if (tbSmtpEmail1.Text.Length >= StringLengthCount)
             {
                 tbSmtpEmail2.Enabled = true;
                 label63.Enabled = true;
@@ -671,7 +671,7 @@ namespace MMSCONFIG
                 label63.Enabled = false;
             }
 
-            if (tbSmtpEmail2.Text.Length >= StringLenthCount)
+            if (tbSmtpEmail2.Text.Length >= StringLengthCount)
             {
                 tbSmtpEmail3.Enabled = true;
                 label65.Enabled = true;
@@ -729,9 +729,9 @@ namespace MMSCONFIG
                 if (listSmtpCountry.Count > 0)
                 {
                     cbSmtpCountry.Items.Clear();
-                    foreach (SmtpCounturyData couturyData in listSmtpCountry)
+                    foreach (SmtpCounturyData countryData in listSmtpCountry)
                     {
-                        cbSmtpCountry.Items.Add(couturyData.CountryName);
+                        cbSmtpCountry.Items.Add(countryData.CountryName);
                     }
 
                     cbSmtpCountry.Text = cbSmtpCountry.Items[0].ToString();
@@ -968,9 +968,9 @@ namespace MMSCONFIG
                     // start.
                     ini.WriteInteger("Language", "Country", CountryCode);
                 }
-                catch (Exception gg)
+                catch (Exception err)
                 {
-                    MessageBox.Show(gg.Message);
+                    MessageBox.Show(err.Message);
                 }
             }
         }
@@ -1062,7 +1062,7 @@ namespace MMSCONFIG
         /// Rebuilt every second by timerDisplayDateTime. The format follows the cbDateFormat
         /// position: 0 year first, 1 day first, 2 month first.
         /// </summary>
-        private void DispayDateTime()
+        private void DisplayDateTime()
         {
             cbDateTime.Items.Clear();
 
@@ -1098,13 +1098,13 @@ namespace MMSCONFIG
             {
                 try
                 {
-                    FileStream text1 = new FileStream(dlg.FileName, FileMode.Create);
+                    FileStream fStream = new FileStream(dlg.FileName, FileMode.Create);
                     // Every int is narrowed to one byte through IntToByte, so each value must lie
                     // in 0 to 255 to survive a save and reload.
                     byte[] buf = Array.ConvertAll(TempData, IntToByte);
-                    text1.Write(buf, 0, buf.Length);
-                    text1.Flush();
-                    text1.Close();
+                    fStream.Write(buf, 0, buf.Length);
+                    fStream.Flush();
+                    fStream.Close();
                 }
                 catch (Exception e)
                 {
@@ -1495,28 +1495,27 @@ namespace MMSCONFIG
                     {
                         // Every child at this level is cast to XmlElement, so the file must hold
                         // only elements here.
-                        XmlElement Contury = (XmlElement)Country;
-                        if (Contury.Name == "Country")
+                        XmlElement CountryElement = (XmlElement)Country;
+                        if (CountryElement.Name == "Country")
                         {
-                            string name = Contury.Attributes[0].Value;
+                            string name = CountryElement.Attributes[0].Value;
                             MmscCounturyData ctData = new MmscCounturyData(name);
 
-                            if (Contury.HasChildNodes)
+                            if (CountryElement.HasChildNodes)
                             {
-                                foreach (XmlNode Operator in Contury)
+                                foreach (XmlNode Operator in CountryElement)
                                 {
-                                    XmlElement Operators = (XmlElement)Operator;
-                                    string second = "";
-                                    foreach (XmlNode OperatorData in Operators)
+                                    XmlElement OperatorElement = (XmlElement)Operator;
+                                    string infor = "";
+                                    foreach (XmlNode OperatorData in OperatorElement)
                                     {
                                         // Each operator's field texts are joined with a '$' after
                                         // each one: fields a, b and c give "a$b$c$".
                                         // MmscOperatorData takes this string.
-                                        second += OperatorData.InnerText;
-                                        second += "$";
+                                        infor += OperatorData.InnerText;
+                                        infor += "$";
                                     }
-                                    second.Split(new[] { '$' });
-                                    MmscOperatorData opData = new MmscOperatorData(second);
+                                    MmscOperatorData opData = new MmscOperatorData(infor);
                                     ctData.Add(opData);
                                 }
                             }
@@ -1570,25 +1569,24 @@ namespace MMSCONFIG
 
                     foreach (XmlNode Country in Countries)
                     {
-                        XmlElement Contury = (XmlElement)Country;
-                        if (Contury.Name == "Country")
+                        XmlElement CountryElement = (XmlElement)Country;
+                        if (CountryElement.Name == "Country")
                         {
-                            string name = Contury.Attributes[0].Value;
+                            string name = CountryElement.Attributes[0].Value;
                             SmtpCounturyData ctData = new SmtpCounturyData(name);
                             {
-                                if (Contury.HasChildNodes)
+                                if (CountryElement.HasChildNodes)
                                 {
-                                    foreach (XmlNode Operator in Contury)
+                                    foreach (XmlNode Operator in CountryElement)
                                     {
-                                        XmlElement Operators = (XmlElement)Operator;
-                                        string second = "";
-                                        foreach (XmlNode OperatorData in Operators)
+                                        XmlElement OperatorElement = (XmlElement)Operator;
+                                        string infor = "";
+                                        foreach (XmlNode OperatorData in OperatorElement)
                                         {
-                                            second += OperatorData.InnerText;
-                                            second += "$";
+                                            infor += OperatorData.InnerText;
+                                            infor += "$";
                                         }
-                                        second.Split(new[] { '$' });
-                                        SmtpOperatorData opData = new SmtpOperatorData(second);
+                                        SmtpOperatorData opData = new SmtpOperatorData(infor);
                                         ctData.Add(opData);
                                     }
                                 }
@@ -1639,17 +1637,16 @@ namespace MMSCONFIG
                         // Only <SERVER> elements with child elements become entries.
                         if (Emailserver.Name == "SERVER" && Emailserver.HasChildNodes)
                         {
-                            string second = "";
+                            string infor = "";
                             foreach (XmlNode ServerData in Emailserver)
                             {
                                 // Field texts are joined with a '$' after each, in element order;
                                 // EmailServerData parses the string.
-                                second += ServerData.InnerText;
-                                second += "$";
+                                infor += ServerData.InnerText;
+                                infor += "$";
                             }
-                            second.Split(new[] { '$' });
 
-                            EmailServerData serverData = new EmailServerData(second);
+                            EmailServerData serverData = new EmailServerData(infor);
                             listEmailServer.Add(serverData);
                         }
                     }
@@ -1819,11 +1816,11 @@ namespace MMSCONFIG
         {
             // Maps a language index to the name of a <Country> entry in language.xml. An index
             // past the end falls back to English.
-            string[] s = new string[]{"English", "Francais", "Deutsch", "Espanol", "Russia", "Finnish", "Swedish", "Japanese", "Norwegian", "Eesti", "China"};
+            string[] languageNames = new string[]{"English", "Francais", "Deutsch", "Espanol", "Russia", "Finnish", "Swedish", "Japanese", "Norwegian", "Eesti", "China"};
             string LanName = "English";
-            if (CountryIndex < s.Length)
+            if (CountryIndex < languageNames.Length)
             {
-                LanName = s[CountryIndex];
+                LanName = languageNames[CountryIndex];
             }
 
             string[] strData = ReadLanguageFromXML(LanName);
@@ -2025,28 +2022,28 @@ namespace MMSCONFIG
             xmlDoc.Load(read);
             read.Close();
 
-            List<XmlNode> knotList = new List<XmlNode>();
+            List<XmlNode> itemList = new List<XmlNode>();
             XmlElement xmlElement = xmlDoc.DocumentElement;
             if (xmlElement.HasChildNodes)
             {
                 XmlNodeList xmlNodeList = xmlElement.ChildNodes;
-                foreach (XmlNode chil in xmlNodeList)
+                foreach (XmlNode countryNode in xmlNodeList)
                 {
-                    XmlElement elMessage = (XmlElement)chil;
-                    if(elMessage.Name.Equals("Country"))
+                    XmlElement countryElement = (XmlElement)countryNode;
+                    if(countryElement.Name.Equals("Country"))
                     {
-                        if(elMessage.GetAttribute("name").Equals(LanguageName))
+                        if(countryElement.GetAttribute("name").Equals(LanguageName))
                         {
-                            if(chil.HasChildNodes)
+                            if(countryNode.HasChildNodes)
                             {
 
-                                foreach( XmlNode chil1 in chil)
+                                foreach( XmlNode section in countryNode)
                                 {
-                                    if(chil1.HasChildNodes)
+                                    if(section.HasChildNodes)
                                     {
-                                        foreach (XmlNode ss in chil1)
+                                        foreach (XmlNode item in section)
                                         {
-                                            knotList.Add(ss);    
+                                            itemList.Add(item);    
                                         }    
                                     }
                                 }
@@ -2059,18 +2056,18 @@ namespace MMSCONFIG
 
             List<string> strBuf = new List<string>();
 
-            foreach (XmlNode knot in knotList.ToArray())
+            foreach (XmlNode item in itemList)
             {
-                if (knot.HasChildNodes)
+                if (item.HasChildNodes)
                 {
-                    string A = "";
-                    foreach (XmlNode knot1 in knot)
+                    string text = "";
+                    foreach (XmlNode part in item)
                     {
-                        if(A.Length > 0)
-                            A += "$";
-                        A += knot1.InnerText;
+                        if(text.Length > 0)
+                            text += "$";
+                        text += part.InnerText;
                     }
-                    strBuf.Add(A);
+                    strBuf.Add(text);
                 }
             }
 
