@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -15,7 +14,7 @@ namespace MMSCONFIG
     /// load clears and refills them.
     /// </summary>
     private static List<MmscCounturyData> listCountry = new List<MmscCounturyData>();
-    private static List<SmtpCounturyData> listSmtpCountry = new System.Collections.Generic.List<SmtpCounturyData>();
+    private static List<SmtpCounturyData> listSmtpCountry = new List<SmtpCounturyData>();
     private IContainer components;
     private TreeView tvMms;
     private Label label1;
@@ -621,14 +620,14 @@ namespace MMSCONFIG
       xmlDocument.XmlResolver = null;
       listCountry.Clear();
       // The path is built from the directory of the running module, not the current directory.
-      string filename = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName);
+      string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName);
       try
       {
         // A missing file leaves the list empty without a message. Only XmlException is caught, so
         // I/O errors reach the caller.
-        if (!System.IO.File.Exists(filename + "\\MMSDB.DB"))
+        if (!System.IO.File.Exists(path + "\\MMSDB.DB"))
           return;
-        xmlDocument.Load(filename + "\\MMSDB.DB");
+        xmlDocument.Load(path + "\\MMSDB.DB");
       }
       catch (XmlException ex)
       {
@@ -643,43 +642,29 @@ namespace MMSCONFIG
         // leaves the list empty without a message.
         if (firstChild.Name == "Item")
         {
-          foreach (XmlNode node1 in firstChild.ChildNodes)
+          foreach (XmlNode countryNode in firstChild.ChildNodes)
           {
             // Every child of Item is cast to XmlElement, so Item must hold elements only. Only
             // those named "Country" are used.
-            XmlElement xmlElement = (XmlElement) node1;
+            XmlElement xmlElement = (XmlElement) countryNode;
             if (xmlElement.Name == "Country")
             {
               // The first attribute is taken whatever its name, and a Country element without
               // attributes throws.
-              string countryName = xmlElement.Attributes[0].Value.ToString();
+              string countryName = xmlElement.Attributes[0].Value;
               MmscCounturyData data = new MmscCounturyData(countryName);
               if (xmlElement.HasChildNodes)
               {
-                IEnumerator enumerator2 = xmlElement.GetEnumerator();
-                try
+                foreach (XmlNode operatorNode in xmlElement)
                 {
-                  while (enumerator2.MoveNext())
-                  {
-                    XmlNode current = (XmlNode) enumerator2.Current;
-                    // Joins the inner text of each operator's child elements in document order,
-                    // with a "$" after each. For example, children holding "a" and "b" give
-                    // "a$b$", and an operator with no children gives "".
-                    string str1 = "";
-                    foreach (XmlNode innerText in (XmlElement) current)
-                    {
-                      string str2 = str1 + innerText.InnerText;
-                      str1 = str2 + "$";
-                    }
-                    MmscOperatorData opData = new MmscOperatorData(str1);
-                    data.Add(opData);
-                  }
-                }
-                finally
-                {
-                  IDisposable disposable = enumerator2 as IDisposable;
-                  if (disposable != null)
-                    disposable.Dispose();
+                  // Joins the inner text of each operator's child elements in document order,
+                  // with a "$" after each. For example, children holding "a" and "b" give
+                  // "a$b$", and an operator with no children gives "".
+                  string infor = "";
+                  foreach (XmlNode field in (XmlElement) operatorNode)
+                    infor += field.InnerText + "$";
+                  MmscOperatorData opData = new MmscOperatorData(infor);
+                  data.Add(opData);
                 }
               }
               listCountry.Add(data);
@@ -697,12 +682,12 @@ namespace MMSCONFIG
       listSmtpCountry.Clear();
       XmlDocument xmlDocument = new XmlDocument();
       xmlDocument.XmlResolver = null;
-      string filename = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName);
+      string path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName);
       try
       {
-        if (!System.IO.File.Exists(filename + "\\SMTPDB.DB"))
+        if (!System.IO.File.Exists(path + "\\SMTPDB.DB"))
           return;
-        xmlDocument.Load(filename + "\\SMTPDB.DB");
+        xmlDocument.Load(path + "\\SMTPDB.DB");
       }
       catch (XmlException ex)
       {
@@ -716,36 +701,22 @@ namespace MMSCONFIG
         XmlNode firstChild = documentElement.FirstChild;
         if (firstChild.Name == "Item")
         {
-          foreach (XmlNode node1 in firstChild.ChildNodes)
+          foreach (XmlNode countryNode in firstChild.ChildNodes)
           {
-            XmlElement xmlElement = (XmlElement) node1;
+            XmlElement xmlElement = (XmlElement) countryNode;
             if (xmlElement.Name == "Country")
             {
-              string countryName = xmlElement.Attributes[0].Value.ToString();
+              string countryName = xmlElement.Attributes[0].Value;
               SmtpCounturyData data = new SmtpCounturyData(countryName);
               if (xmlElement.HasChildNodes)
               {
-                IEnumerator enumerator2 = xmlElement.GetEnumerator();
-                try
+                foreach (XmlNode operatorNode in xmlElement)
                 {
-                  while (enumerator2.MoveNext())
-                  {
-                    XmlNode current = (XmlNode) enumerator2.Current;
-                    string str1 = "";
-                    foreach (XmlNode innerText in (XmlElement) current)
-                    {
-                      string str2 = str1 + innerText.InnerText;
-                      str1 = str2 + "$";
-                    }
-                    SmtpOperatorData opData = new SmtpOperatorData(str1);
-                    data.Add(opData);
-                  }
-                }
-                finally
-                {
-                  IDisposable disposable = enumerator2 as IDisposable;
-                  if (disposable != null)
-                    disposable.Dispose();
+                  string infor = "";
+                  foreach (XmlNode field in (XmlElement) operatorNode)
+                    infor += field.InnerText + "$";
+                  SmtpOperatorData opData = new SmtpOperatorData(infor);
+                  data.Add(opData);
                 }
               }
               listSmtpCountry.Add(data);
@@ -916,37 +887,33 @@ namespace MMSCONFIG
       {
         this.SwitchStateOfMmsCountry(false);
         this.mmsTbCountryName.Text = node.Parent.Text;
-        using (List<MmscCounturyData>.Enumerator enumerator = listCountry.GetEnumerator())
+        foreach (MmscCounturyData current in listCountry)
         {
-          while (enumerator.MoveNext())
+          if (current.CountryName.Equals(node.Parent.Text))
           {
-            MmscCounturyData current = enumerator.Current;
-            if (current.CountryName.Equals(node.Parent.Text))
+            FormModifyData.mmsCountry = current;
+            for (int index = 0; index < current.Count; ++index)
             {
-              FormModifyData.mmsCountry = current;
-              for (int index = 0; index < current.Count; ++index)
+              if (current.GetOperatorData(index).OperatorName == text)
               {
-                if (current.GetOperatorData(index).OperatorName == text)
-                {
-                  FormModifyData.mmsOperator = current.GetOperatorData(index);
-                  break;
-                }
-              }
-              // If no operator carries the clicked node's name, the fields keep whatever they
-              // showed before.
-              if (FormModifyData.mmsOperator == null)
+                FormModifyData.mmsOperator = current.GetOperatorData(index);
                 break;
-              // Filling these boxes fires their TextChanged handlers, which write the same values
-              // back into mmsOperator and the node text.
-              this.mmsTbOperatorName.Text = FormModifyData.mmsOperator.OperatorName;
-              this.mmsTbOperatorApn.Text = FormModifyData.mmsOperator.APN;
-              this.mmsTbOperatorMmsc.Text = FormModifyData.mmsOperator.MMSC;
-              this.mmsTbOperatorIp.Text = FormModifyData.mmsOperator.IP;
-              this.mmsTbOperatorPort.Text = FormModifyData.mmsOperator.Port;
-              this.mmsTbOperatorUser.Text = FormModifyData.mmsOperator.User;
-              this.mmsTbOperatorPassword.Text = FormModifyData.mmsOperator.Password;
-              break;
+              }
             }
+            // If no operator carries the clicked node's name, the fields keep whatever they
+            // showed before.
+            if (FormModifyData.mmsOperator == null)
+              break;
+            // Filling these boxes fires their TextChanged handlers, which write the same values
+            // back into mmsOperator and the node text.
+            this.mmsTbOperatorName.Text = FormModifyData.mmsOperator.OperatorName;
+            this.mmsTbOperatorApn.Text = FormModifyData.mmsOperator.APN;
+            this.mmsTbOperatorMmsc.Text = FormModifyData.mmsOperator.MMSC;
+            this.mmsTbOperatorIp.Text = FormModifyData.mmsOperator.IP;
+            this.mmsTbOperatorPort.Text = FormModifyData.mmsOperator.Port;
+            this.mmsTbOperatorUser.Text = FormModifyData.mmsOperator.User;
+            this.mmsTbOperatorPassword.Text = FormModifyData.mmsOperator.Password;
+            break;
           }
         }
       }
@@ -1043,16 +1010,12 @@ namespace MMSCONFIG
       {
         listSmtpCountry.Sort();
         XmlRW.DeleteNode(fileName);
-        using (List<SmtpCounturyData>.Enumerator enumerator1 = listSmtpCountry.GetEnumerator())
+        foreach (SmtpCounturyData current in listSmtpCountry)
         {
-          while (enumerator1.MoveNext())
-          {
-            SmtpCounturyData current = enumerator1.Current;
-            for (int index = 0; index < current.Count; ++index)
-              XmlRW.AddSmtpNode(fileName, current.CountryName, current.GetOperatorData(index));
-          }
-          return true;
+          for (int index = 0; index < current.Count; ++index)
+            XmlRW.AddSmtpNode(fileName, current.CountryName, current.GetOperatorData(index));
         }
+        return true;
       }
       else
         return false;
@@ -1068,16 +1031,12 @@ namespace MMSCONFIG
         // operators produces no write call.
         listCountry.Sort();
         XmlRW.DeleteNode(fileName);
-        using (List<MmscCounturyData>.Enumerator enumerator1 = listCountry.GetEnumerator())
+        foreach (MmscCounturyData current in listCountry)
         {
-          while (enumerator1.MoveNext())
-          {
-            MmscCounturyData current = enumerator1.Current;
-            for (int index = 0; index < current.Count; ++index)
-              XmlRW.AddMmsNode(fileName, current.CountryName, current.GetOperatorData(index));
-          }
-          return true;
+          for (int index = 0; index < current.Count; ++index)
+            XmlRW.AddMmsNode(fileName, current.CountryName, current.GetOperatorData(index));
         }
+        return true;
       }
       else
         return false;
@@ -1153,36 +1112,32 @@ namespace MMSCONFIG
       {
         this.SwitchStateOfSmtpCountry(false);
         this.smtpTbCountryName.Text = node.Parent.Text;
-        using (List<SmtpCounturyData>.Enumerator enumerator = listSmtpCountry.GetEnumerator())
+        foreach (SmtpCounturyData current in listSmtpCountry)
         {
-          while (enumerator.MoveNext())
+          if (current.CountryName.Equals(node.Parent.Text))
           {
-            SmtpCounturyData current = enumerator.Current;
-            if (current.CountryName.Equals(node.Parent.Text))
+            FormModifyData.smtpCountry = current;
+            for (int index = 0; index < current.Count; ++index)
             {
-              FormModifyData.smtpCountry = current;
-              for (int index = 0; index < current.Count; ++index)
+              if (current.GetOperatorData(index).Operator == text)
               {
-                if (current.GetOperatorData(index).Operator == text)
-                {
-                  FormModifyData.smtpOperator = current.GetOperatorData(index);
-                  break;
-                }
-              }
-              // If no operator carries the clicked node's name, the fields keep whatever they
-              // showed before.
-              if (FormModifyData.smtpOperator == null)
+                FormModifyData.smtpOperator = current.GetOperatorData(index);
                 break;
-              this.smtpTbOperatorName.Text = FormModifyData.smtpOperator.Operator;
-              this.smtpTbOperatorApn.Text = FormModifyData.smtpOperator.GprsAPN;
-              this.smtpTbOperatorAccount.Text = FormModifyData.smtpOperator.GprsAccount;
-              this.smtpTbOperatorPassword.Text = FormModifyData.smtpOperator.GprsPassword;
-              this.smtpTbOperatorServer.Text = FormModifyData.smtpOperator.SmtpServer;
-              this.smtpTbOperatorPort.Text = FormModifyData.smtpOperator.SmtpPort;
-              this.smtpTbOperatorEmail.Text = FormModifyData.smtpOperator.SendEmail;
-              this.smtpTbOperatorEmailPassword.Text = FormModifyData.smtpOperator.SendEmailPassword;
-              break;
+              }
             }
+            // If no operator carries the clicked node's name, the fields keep whatever they
+            // showed before.
+            if (FormModifyData.smtpOperator == null)
+              break;
+            this.smtpTbOperatorName.Text = FormModifyData.smtpOperator.Operator;
+            this.smtpTbOperatorApn.Text = FormModifyData.smtpOperator.GprsAPN;
+            this.smtpTbOperatorAccount.Text = FormModifyData.smtpOperator.GprsAccount;
+            this.smtpTbOperatorPassword.Text = FormModifyData.smtpOperator.GprsPassword;
+            this.smtpTbOperatorServer.Text = FormModifyData.smtpOperator.SmtpServer;
+            this.smtpTbOperatorPort.Text = FormModifyData.smtpOperator.SmtpPort;
+            this.smtpTbOperatorEmail.Text = FormModifyData.smtpOperator.SendEmail;
+            this.smtpTbOperatorEmailPassword.Text = FormModifyData.smtpOperator.SendEmailPassword;
+            break;
           }
         }
       }
