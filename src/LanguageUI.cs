@@ -639,14 +639,14 @@ namespace MMSCONFIG
 	{
 		private   string _name;
         private   string _apn;
-        private   string _acount;
+        private   string _account;
         private   string _password;
 
         public MmsGprsUI() 
         {
             _name = "Gprs Setting";
             _apn = "APN";
-            _acount = "Account";
+            _account = "Account";
             _password = "Password";
         }
         /// <summary>
@@ -660,14 +660,14 @@ namespace MMSCONFIG
             {
                 _name = str[i++];
                 _apn = str[i++];
-                _acount = str[i++];
+                _account = str[i++];
                 _password = str[i++];
             }
             else
             {
                 _name = "Gprs Setting";
                 _apn = "APN";
-                _acount = "Account";
+                _account = "Account";
                 _password = "Password";
             }
         }
@@ -682,7 +682,7 @@ namespace MMSCONFIG
         }
         public string Account
         {
-            get { return _acount; }
+            get { return _account; }
         }
         public string Password
         {
@@ -1029,14 +1029,14 @@ namespace MMSCONFIG
 	{
 		private   string _name;
         private   string _apn;
-        private   string _acount;
+        private   string _account;
         private   string _password;
 
         public SmtpGprsUI() 
         {
             _name = "Gprs Setting";
             _apn = "APN";
-            _acount = "Account";
+            _account = "Account";
             _password = "Password";
         } 
         /// <summary>
@@ -1050,14 +1050,14 @@ namespace MMSCONFIG
             {
                 _name = str[i++];
                 _apn = str[i++];
-                _acount = str[i++];
+                _account = str[i++];
                 _password = str[i++];
             }
             else
             {
                 _name = "Gprs Setting";
                 _apn = "APN";
-                _acount = "Account";
+                _account = "Account";
                 _password = "Password";
             }
         }
@@ -1072,7 +1072,7 @@ namespace MMSCONFIG
         }
         public string Account
         {
-            get { return _acount; }
+            get { return _account; }
         }
         public string Password
         {
